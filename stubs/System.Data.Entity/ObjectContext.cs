@@ -104,15 +104,16 @@ namespace System.Data.Objects
             using var command = Open().CreateCommand();
             command.CommandText = "SELECT * FROM " + Quote(entitySetName);
             using var reader = command.ExecuteReader();
+            var fields = Enumerable.Range(0, reader.FieldCount)
+                .Select(i => (i, column: columns.FirstOrDefault(p => p.Name == reader.GetName(i))))
+                .Where(f => f.column != null)
+                .Select(f => (f.i, f.column, read: ReadValue.MakeGenericMethod(Nullable.GetUnderlyingType(f.column.PropertyType) ?? f.column.PropertyType)))
+                .ToList();
             while (reader.Read())
             {
                 var entity = new TEntity();
-                for (var i = 0; i < reader.FieldCount; i++)
-                {
-                    var column = columns.FirstOrDefault(p => p.Name == reader.GetName(i));
-                    var type = column == null ? null : Nullable.GetUnderlyingType(column.PropertyType) ?? column.PropertyType;
-                    column?.SetValue(entity, reader.IsDBNull(i) ? null : ReadValue.MakeGenericMethod(type).Invoke(reader, new object[] { i }));
-                }
+                foreach (var (i, column, read) in fields)
+                    column.SetValue(entity, reader.IsDBNull(i) ? null : read.Invoke(reader, new object[] { i }));
                 var id = (entitySetName, key.GetValue(entity));
                 if (tracked.TryGetValue(id, out var known))
                 {
