@@ -1,6 +1,6 @@
 -- The CALLETO database: one table per entity set, one column per scalar property.
 CREATE TABLE Admin (
-    Id INTEGER PRIMARY KEY,
+    Id INTEGER PRIMARY KEY AUTOINCREMENT,
     UserName TEXT,
     PassWord TEXT,
     ConfirmPassword TEXT,
@@ -12,7 +12,7 @@ CREATE TABLE Admin (
     Remark TEXT
 );
 CREATE TABLE Down (
-    Id INTEGER PRIMARY KEY,
+    Id INTEGER PRIMARY KEY AUTOINCREMENT,
     Name TEXT,
     ClassId INTEGER,
     RunRoof TEXT,
@@ -29,7 +29,7 @@ CREATE TABLE Down (
     Remarks TEXT
 );
 CREATE TABLE Friend (
-    Id INTEGER PRIMARY KEY,
+    Id INTEGER PRIMARY KEY AUTOINCREMENT,
     WebName TEXT,
     WebUrl TEXT,
     WebPic TEXT,
@@ -37,7 +37,7 @@ CREATE TABLE Friend (
     Remark TEXT
 );
 CREATE TABLE Job (
-    Id INTEGER PRIMARY KEY,
+    Id INTEGER PRIMARY KEY AUTOINCREMENT,
     Name TEXT,
     Content TEXT,
     Address TEXT,
@@ -51,7 +51,7 @@ CREATE TABLE Job (
     Remark TEXT
 );
 CREATE TABLE Message (
-    Id INTEGER PRIMARY KEY,
+    Id INTEGER PRIMARY KEY AUTOINCREMENT,
     Title TEXT,
     Content TEXT,
     IP TEXT,
@@ -67,7 +67,7 @@ CREATE TABLE Message (
     Remark TEXT
 );
 CREATE TABLE News (
-    Id INTEGER PRIMARY KEY,
+    Id INTEGER PRIMARY KEY AUTOINCREMENT,
     GuidGid TEXT,
     Title TEXT,
     Content TEXT,
@@ -83,14 +83,14 @@ CREATE TABLE News (
     Remark TEXT
 );
 CREATE TABLE NewsClass (
-    Id INTEGER PRIMARY KEY,
+    Id INTEGER PRIMARY KEY AUTOINCREMENT,
     ClassName TEXT,
     Fid INTEGER,
     Level SMALLINT,
     Remark TEXT
 );
 CREATE TABLE Product (
-    Id INTEGER PRIMARY KEY,
+    Id INTEGER PRIMARY KEY AUTOINCREMENT,
     GuidId TEXT,
     ClassId INTEGER,
     UserId INTEGER,
@@ -110,14 +110,14 @@ CREATE TABLE Product (
     Remark TEXT
 );
 CREATE TABLE SysConfig (
-    Id INTEGER PRIMARY KEY,
+    Id INTEGER PRIMARY KEY AUTOINCREMENT,
     Title TEXT,
     Content TEXT,
     CreatTime DATETIME,
     Remark TEXT
 );
 CREATE TABLE WebConfig (
-    Id INTEGER PRIMARY KEY,
+    Id INTEGER PRIMARY KEY AUTOINCREMENT,
     KeyKind TEXT,
     KeyName TEXT,
     KeyValue TEXT,

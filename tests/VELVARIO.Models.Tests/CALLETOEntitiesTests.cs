@@ -107,7 +107,7 @@ namespace VELVARIO.Models.Tests
         }
 
         [Fact]
-        public void Add_WithAGivenKey_StoresItUnderThatKey()
+        public void Add_KeepsAGivenKey_AndNeverReusesADeletedOne()
         {
             using (var db = Open())
             {
@@ -115,7 +115,15 @@ namespace VELVARIO.Models.Tests
                 db.SaveChanges();
             }
             using (var db = Open())
+            {
                 Assert.Equal(42, db.News.Single().Id);
+                db.DeleteObject(db.News.Single());
+                db.SaveChanges();
+                var next = new News();
+                db.AddToNews(next);
+                db.SaveChanges();
+                Assert.Equal(43, next.Id);
+            }
         }
 
         [Fact]
