@@ -1,4 +1,5 @@
 // Stand-in for .NET Framework's System.Data.Entity: the base classes and attributes of the entities.
+using System.Reflection;
 using System.Runtime.Serialization;
 
 namespace System.Data.Objects.DataClasses
@@ -20,7 +21,13 @@ namespace System.Data.Objects.DataClasses
         internal string EntitySetName;
         internal EntityState State;
 
-        protected void ReportPropertyChanging(string property) { }
+        // The key of an entity that a context tracks stays as it was read.
+        protected void ReportPropertyChanging(string property)
+        {
+            if (State != EntityState.Detached && State != EntityState.Added
+                && GetType().GetProperty(property).GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty)
+                throw new InvalidOperationException("The property '" + property + "' is part of the entity's key and cannot be changed.");
+        }
 
         protected void ReportPropertyChanged(string property)
         {

@@ -156,7 +156,9 @@ namespace System.Data.Objects
                     command.CommandText = "DELETE FROM " + Quote(e.EntitySetName) + where;
                     break;
             }
-            command.ExecuteNonQuery();
+            // A row that is no longer there, deleted by another context, fails the whole save.
+            if (command.ExecuteNonQuery() == 0)
+                throw new DBConcurrencyException("The row of '" + e.EntitySetName + "' with key " + key.GetValue(e) + " is no longer in the store.");
         }
 
         SqliteConnection Open()

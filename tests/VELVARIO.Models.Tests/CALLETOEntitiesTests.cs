@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using System.Data;
 using System.Data.EntityClient;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
@@ -124,6 +125,31 @@ namespace VELVARIO.Models.Tests
                 db.SaveChanges();
                 Assert.Equal(43, next.Id);
             }
+        }
+
+        [Fact]
+        public void Change_OfATrackedKey_OrOfARowAnotherContextDeleted_Throws()
+        {
+            using (var db = Open())
+            {
+                db.AddToNews(new News { Title = "one" });
+                db.AddToNews(new News { Title = "two" });
+                db.SaveChanges();
+            }
+            using (var db = Open())
+            {
+                var one = db.News.Single(n => n.Title == "one");
+                Assert.Throws<InvalidOperationException>(() => one.Id = 2);
+                using (var other = Open())
+                {
+                    other.DeleteObject(other.News.Single(n => n.Title == "one"));
+                    other.SaveChanges();
+                }
+                one.Title = "changed";
+                Assert.Throws<DBConcurrencyException>(() => db.SaveChanges());
+            }
+            using (var db = Open())
+                Assert.Equal("two", db.News.Single().Title);
         }
 
         [Fact]
