@@ -68,15 +68,16 @@ namespace System.Data.Objects
         {
             var changes = added.Concat(tracked.Values.Where(e => e.State != EntityState.Unchanged)).ToList();
             var store = Open();
+            List<(EntityObject e, object key)> written;
             using (var transaction = store.BeginTransaction())
             {
-                foreach (var e in changes) Write(e, store, transaction);
+                written = changes.Select(e => (e, Write(e, store, transaction))).ToList();
                 transaction.Commit();
             }
             added.Clear();
-            foreach (var e in changes)
+            foreach (var (e, key) in written)
             {
-                var id = (e.EntitySetName, Key(Columns(e.GetType())).GetValue(e));
+                var id = (e.EntitySetName, key);
                 if (e.State == EntityState.Deleted)
                 {
                     tracked.Remove(id);
@@ -129,7 +130,8 @@ namespace System.Data.Objects
             return rows;
         }
 
-        void Write(EntityObject e, SqliteConnection store, SqliteTransaction transaction)
+        // Writes one entity's row and gives back its key.
+        object Write(EntityObject e, SqliteConnection store, SqliteTransaction transaction)
         {
             var columns = Columns(e.GetType());
             var key = Key(columns);
@@ -147,7 +149,7 @@ namespace System.Data.Objects
                         + ") VALUES (" + string.Join(", ", written.Select(p => "@" + p.Name))
                         + ") RETURNING " + Quote(key.Name);
                     key.SetValue(e, Convert.ChangeType(command.ExecuteScalar(), key.PropertyType));
-                    return;
+                    return key.GetValue(e);
                 case EntityState.Modified:
                     command.CommandText = "UPDATE " + Quote(e.EntitySetName) + " SET "
                         + string.Join(", ", columns.Where(p => p != key).Select(p => Quote(p.Name) + " = @" + p.Name)) + where;
@@ -159,6 +161,7 @@ namespace System.Data.Objects
             // A row that is no longer there, deleted by another context, fails the whole save.
             if (command.ExecuteNonQuery() == 0)
                 throw new DBConcurrencyException("The row of '" + e.EntitySetName + "' with key " + key.GetValue(e) + " is no longer in the store.");
+            return key.GetValue(e);
         }
 
         SqliteConnection Open()
